@@ -1,8 +1,13 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
+using Volo.Abp;
 using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
+using Volo.Abp.AspNetCore.Mvc.UI.Packages.Vue;
 using Volo.Abp.Modularity;
+using Volo.Abp.VirtualFileSystem;
 using Xunit;
 using Zalvotia.Abp.AspNetCore.Mvc.VueHelper;
 
@@ -42,5 +47,25 @@ public class ContributorTests
     {
         var dependsOn = Contributor(name).GetCustomAttributes<DependsOnAttribute>().SelectMany(a => a.DependedTypes);
         Assert.Equal(dependencies, dependsOn.Select(t => t.Name).Order());
+    }
+
+    [Fact]
+    public void Every_file_a_contributor_adds_resolves_from_the_module_file_sets()
+    {
+        using var application = AbpApplicationFactory.Create<ZalvotiaAbpAspNetCoreMvcVueHelperModule>();
+        application.Initialize();
+        var fileSets = application.ServiceProvider.GetRequiredService<IOptions<AbpVirtualFileSystemOptions>>().Value.FileSets;
+        bool Resolves(string path) => fileSets.Any(f => f.GetFileInfo("/wwwroot" + path) is { Exists: true, Length: > 0 });
+
+        var context = new BundleConfigurationContext();
+        foreach (var contributor in typeof(ZalvotiaAbpAspNetCoreMvcVueHelperModule).Assembly.GetTypes()
+                     .Append(typeof(VueScriptContributor)).Where(t => t.IsSubclassOf(typeof(BundleContributor))))
+        {
+            ((BundleContributor)Activator.CreateInstance(contributor)!).ConfigureBundle(context);
+        }
+
+        Assert.Equal(21, context.Files.Count);
+        Assert.All(context.Files, file => Assert.True(Resolves(file), file));
+        Assert.False(Resolves("/libs/vue/vue.js"));
     }
 }
