@@ -1,5 +1,4 @@
-// Stands in for ABP's MVC UI packages (bundling, virtual file system, the standard UI packages
-// module and its Vue contributor), which no registry here serves: only the members this project calls.
+// Stands in for ABP's MVC UI packages, which no registry here serves: only the members this project calls.
 using System.Collections.Generic;
 using Microsoft.Extensions.FileProviders;
 using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
