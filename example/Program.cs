@@ -1,4 +1,4 @@
-// Stands in for the ABP web site that hosts the module: serves /libs files and a page a bundle.
+// Stands in for the ABP web site that hosts the module: serves /libs files and a page for each bundle.
 using System.Reflection;
 using Microsoft.AspNetCore.StaticFiles;
 using Microsoft.Extensions.FileProviders;
